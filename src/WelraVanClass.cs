@@ -45,18 +45,18 @@ namespace WelraVan
       [MethodImpl(MethodImplOptions.InternalCall)]
       [DispId(1610809348)]
       public virtual extern void xnMakeTransparentControl(
-      [In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object fControls);
+      [MarshalAs(UnmanagedType.IDispatch)] ref object fControls);
 
       [MethodImpl(MethodImplOptions.InternalCall)]
       [DispId(1610809349)]
       public virtual extern void xnPreparaTabs(
-      [In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object objForm,
+      [MarshalAs(UnmanagedType.IDispatch)] ref object objForm,
       [In] int lBckColor = -1, [In] bool bResize = false);
 
       [MethodImpl(MethodImplOptions.InternalCall)]
       [DispId(1610809350)]
       public virtual extern void xnApplyXpTheme(
-      [In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object obj,
+      [MarshalAs(UnmanagedType.IDispatch)] ref object obj,
       [In, MarshalAs(UnmanagedType.BStr)] string sClassTheme, [In] int lPart);
 
       [MethodImpl(MethodImplOptions.InternalCall)]
@@ -100,6 +100,6 @@ namespace WelraVan
         [DispId(1610809360)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string xnMD5(
-        [In, Out, MarshalAs(UnmanagedType.BStr)] ref string sValue);
+        [MarshalAs(UnmanagedType.BStr)] ref string sValue);
     }
 }

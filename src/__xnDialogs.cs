@@ -187,6 +187,44 @@ namespace WelraVan {
     }
     
     /// <summary>
+    /// The dialog's events as add and remove methods; the runtime makes __xnDialogs_EventProvider
+    /// on the component when a handler is added.
+    /// </summary>
+    [ComEventInterface(typeof(__xnDialogs), typeof(__xnDialogs_EventProvider))]
+    [ComVisibleAttribute(false)]
+    [TypeLibType(((short)(16)))]
+    public interface __xnDialogs_Event {
+        
+        void add_WMCommand(__xnDialogs_WMCommandEventHandler value);
+        
+        void remove_WMCommand(__xnDialogs_WMCommandEventHandler value);
+        
+        void add_InitDialog(__xnDialogs_InitDialogEventHandler value);
+        
+        void remove_InitDialog(__xnDialogs_InitDialogEventHandler value);
+        
+        void add_FileChange(__xnDialogs_FileChangeEventHandler value);
+        
+        void remove_FileChange(__xnDialogs_FileChangeEventHandler value);
+        
+        void add_FolderChange(__xnDialogs_FolderChangeEventHandler value);
+        
+        void remove_FolderChange(__xnDialogs_FolderChangeEventHandler value);
+        
+        void add_DialogOK(__xnDialogs_DialogOKEventHandler value);
+        
+        void remove_DialogOK(__xnDialogs_DialogOKEventHandler value);
+        
+        void add_TypeChange(__xnDialogs_TypeChangeEventHandler value);
+        
+        void remove_TypeChange(__xnDialogs_TypeChangeEventHandler value);
+        
+        void add_DialogClose(__xnDialogs_DialogCloseEventHandler value);
+        
+        void remove_DialogClose(__xnDialogs_DialogCloseEventHandler value);
+    }
+    
+    /// <summary>
     /// Turns .NET add/remove of event handlers into Advise and Unadvise calls on a single
     /// connection point. That connection point is looked up only when the first handler is added,
     /// and released after the last one is removed.

@@ -51,6 +51,20 @@ namespace WelraVan {
     }
     
     /// <summary>
+    /// The timer's event as add and remove methods; the runtime makes __xnTimer_EventProvider
+    /// on the component when a handler is added.
+    /// </summary>
+    [ComEventInterface(typeof(__xnTimer), typeof(__xnTimer_EventProvider))]
+    [ComVisibleAttribute(false)]
+    [TypeLibType(((short)(16)))]
+    public interface __xnTimer_Event {
+        
+        void add_OnTimer(__xnTimer_OnTimerEventHandler value);
+        
+        void remove_OnTimer(__xnTimer_OnTimerEventHandler value);
+    }
+    
+    /// <summary>
     /// Same pattern as the dialog provider: the connection point is found on the first add, and
     /// released when the last sink is removed.
     /// </summary>

@@ -52,7 +52,7 @@ namespace WelraVan
         public virtual extern bool xnSkipMACAddressValidation();
         [return: MarshalAs(UnmanagedType.BStr)]
         [DispId(1610809359), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern string xnDriveLetterToUNC([In, Out, MarshalAs(UnmanagedType.BStr)] ref string sDriveLetter);
+        public virtual extern string xnDriveLetterToUNC([MarshalAs(UnmanagedType.BStr)] ref string sDriveLetter);
         [DispId(1610809360), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string xnResolvePathToUNC([In, MarshalAs(UnmanagedType.BStr)] string sPath);
