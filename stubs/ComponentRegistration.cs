@@ -67,6 +67,8 @@ namespace WelraVan.Stubs
                 if (factories.Count > 0)
                     return;
                 Add(typeof(xnMD5Class), () => new MD5Component());
+                Add(typeof(xnNumbersClass), () => new NumbersComponent());
+                Add(typeof(xnProcessesClass), () => new ProcessesComponent());
             }
         }
 
