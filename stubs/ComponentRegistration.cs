@@ -69,6 +69,9 @@ namespace WelraVan.Stubs
                 Add(typeof(xnMD5Class), () => new MD5Component());
                 Add(typeof(xnNumbersClass), () => new NumbersComponent());
                 Add(typeof(xnProcessesClass), () => new ProcessesComponent());
+                Add(typeof(xnNetworkClass), () => new NetworkComponent());
+                Add(typeof(xnRegistryClass), () => new RegistryComponent());
+                Add(typeof(xnServicesClass), () => new ServicesComponent());
             }
         }
 
