@@ -72,6 +72,7 @@ namespace WelraVan.Stubs
                 Add(typeof(xnNetworkClass), () => new NetworkComponent());
                 Add(typeof(xnRegistryClass), () => new RegistryComponent());
                 Add(typeof(xnServicesClass), () => new ServicesComponent());
+                Add(typeof(xnGuiXPClass), () => new GuiXPComponent());
             }
         }
 
