@@ -62,7 +62,7 @@ namespace WelraVan.Stubs
         public Guid Outgoing { get; }
 
         /// <summary>
-        /// Calls each advised sink, in the order they were advised.
+        /// Calls each advised sink.
         /// </summary>
         public void Fire(Action<object> call)
         {

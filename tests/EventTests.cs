@@ -7,7 +7,7 @@ namespace WelraVan.Tests
 
     public class EventTests
     {
-        private static readonly int Limit = 10000;
+        private const int Limit = 10000;
 
         [Fact]
         public void TimerTicksUntilHandlerRemovedAndStopped()
