@@ -13,7 +13,7 @@ namespace WelraVan.Stubs
     [ComVisible(true), ClassInterface(ClassInterfaceType.None)]
     public class NetworkComponent : xnNetwork
     {
-        private static readonly Dictionary<string, string> mappedDrives = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        private static readonly Dictionary<string, string> mappedDrives = new Dictionary<string, string>();
 
         /// <summary>
         /// Maps a drive letter such as "Z:" to a network share such as \\server\share.
@@ -99,8 +99,7 @@ namespace WelraVan.Stubs
 
         public string xnDriveLetterToUNC(ref string sDriveLetter)
         {
-            lock (mappedDrives)
-                return mappedDrives.TryGetValue(DriveOf(sDriveLetter), out string unc) ? unc : "";
+            return ShareOf(sDriveLetter) ?? "";
         }
 
         /// <summary>
@@ -108,10 +107,18 @@ namespace WelraVan.Stubs
         /// </summary>
         public string xnResolvePathToUNC(string sPath)
         {
-            if (sPath.Length < 2 || sPath[1] != ':')
-                return sPath;
+            string unc = sPath.Length >= 2 && sPath[1] == ':' ? ShareOf(sPath) : null;
+            return unc == null ? sPath : unc + sPath.Substring(2);
+        }
+
+        /// <summary>
+        /// The UNC path of the network share mapped to the drive that sPath starts with; null
+        /// when that drive is not mapped.
+        /// </summary>
+        private static string ShareOf(string sPath)
+        {
             lock (mappedDrives)
-                return mappedDrives.TryGetValue(DriveOf(sPath), out string unc) ? unc + sPath.Substring(2) : sPath;
+                return mappedDrives.TryGetValue(DriveOf(sPath), out string unc) ? unc : null;
         }
 
         private static string DriveOf(string sPath)
