@@ -46,7 +46,7 @@ namespace WelraVan {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("DC7AB9BA-F5F1-4983-AF66-CEFA7D4D0924")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4240)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden)]
     public interface __xnDialogs {
         
         /// <summary>
@@ -192,7 +192,7 @@ namespace WelraVan {
     /// </summary>
     [ComEventInterface(typeof(__xnDialogs), typeof(__xnDialogs_EventProvider))]
     [ComVisibleAttribute(false)]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface __xnDialogs_Event {
         
         void add_WMCommand(__xnDialogs_WMCommandEventHandler value);

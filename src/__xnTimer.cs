@@ -19,7 +19,7 @@ namespace WelraVan {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("54A31985-D061-4379-93F9-01AC7D75D27D")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4240)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden)]
     public interface __xnTimer {
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -56,7 +56,7 @@ namespace WelraVan {
     /// </summary>
     [ComEventInterface(typeof(__xnTimer), typeof(__xnTimer_EventProvider))]
     [ComVisibleAttribute(false)]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface __xnTimer_Event {
         
         void add_OnTimer(__xnTimer_OnTimerEventHandler value);

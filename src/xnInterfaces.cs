@@ -6,7 +6,7 @@ namespace WelraVan
     /// <summary>
     /// Dual interface of xnGuiXPClass; the vtable slot of each member is its position here.
     /// </summary>
-    [ComImport, Guid("33514FAC-18BA-4531-A4E4-F20CA386CE29"), TypeLibType((short) 4304)]
+    [ComImport, Guid("33514FAC-18BA-4531-A4E4-F20CA386CE29"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _xnGuiXP
     {
         [DispId(1610809344)]
@@ -47,7 +47,7 @@ namespace WelraVan
     {
     }
 
-    [ComImport, Guid("ED7E6B00-61D1-465E-9C2E-6F3E5C99323E"), TypeLibType((short) 4304)]
+    [ComImport, Guid("ED7E6B00-61D1-465E-9C2E-6F3E5C99323E"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _xnMD5
     {
         [DispId(1610809360)]
@@ -60,7 +60,7 @@ namespace WelraVan
     {
     }
 
-    [ComImport, Guid("E6028343-662F-4D1E-8058-67D7BA66DECE"), TypeLibType((short) 4304)]
+    [ComImport, Guid("E6028343-662F-4D1E-8058-67D7BA66DECE"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _xnNetwork
     {
         [DispId(1610809344)]
@@ -111,7 +111,7 @@ namespace WelraVan
     {
     }
 
-    [ComImport, Guid("24DBE9CD-D33B-4771-B26D-A2BAAD246847"), TypeLibType((short) 4304)]
+    [ComImport, Guid("24DBE9CD-D33B-4771-B26D-A2BAAD246847"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _xnNumbers
     {
         [DispId(1610809344)]
@@ -169,7 +169,7 @@ namespace WelraVan
     {
     }
 
-    [ComImport, Guid("019E7519-D0BC-46B3-B0EC-B6E5DF3D4793"), TypeLibType((short) 4304)]
+    [ComImport, Guid("019E7519-D0BC-46B3-B0EC-B6E5DF3D4793"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _xnProcesses
     {
         [DispId(1610809346)]
@@ -182,7 +182,7 @@ namespace WelraVan
     {
     }
 
-    [ComImport, Guid("61FA84D5-8914-4016-9E1C-B9B8E511CA81"), TypeLibType((short) 4304)]
+    [ComImport, Guid("61FA84D5-8914-4016-9E1C-B9B8E511CA81"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _xnRegistry
     {
         [DispId(1610809344)]
@@ -200,7 +200,7 @@ namespace WelraVan
     {
     }
 
-    [ComImport, Guid("AA1C38E9-E2E8-4733-9DE0-355E325C5A5A"), TypeLibType((short) 4304)]
+    [ComImport, Guid("AA1C38E9-E2E8-4733-9DE0-355E325C5A5A"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface _xnServices
     {
         [DispId(1610809344)]

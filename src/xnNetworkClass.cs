@@ -8,7 +8,7 @@ namespace WelraVan
     /// COM-imported coclass whose members are implemented by the registered component; the Guid
     /// must match its class ID or creation fails.
     /// </summary>
-    [ComImport, TypeLibType((short) 11), ClassInterface(ClassInterfaceType.None), Guid("6AE70BDB-DF26-4718-917B-BB8929E48C36")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId), ClassInterface(ClassInterfaceType.None), Guid("6AE70BDB-DF26-4718-917B-BB8929E48C36")]
     public class xnNetworkClass : xnNetwork, _xnNetwork
     {
         /// <summary>

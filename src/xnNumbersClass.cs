@@ -7,7 +7,7 @@ namespace WelraVan
     /// <summary>
     /// COM-imported coclass; the Guid must match the registered class ID.
     /// </summary>
-    [TypeLibType((short) 11), ClassInterface(ClassInterfaceType.None), ComImport, Guid("E10B4E39-2898-46AC-BEAB-72ED11F575CF")]
+    [TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId), ClassInterface(ClassInterfaceType.None), ComImport, Guid("E10B4E39-2898-46AC-BEAB-72ED11F575CF")]
     public class xnNumbersClass : xnNumbers, _xnNumbers
     {
         /// <summary>

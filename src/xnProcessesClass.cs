@@ -5,10 +5,10 @@ namespace WelraVan
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType is 2 here, not the 11 used by the other classes, and only xnWhoCreatedMe is
-    /// declared.
+    /// TypeLibType is FCanCreate alone here, without the FAppObject and FPreDeclId of the other
+    /// classes, and only xnWhoCreatedMe is declared.
     /// </summary>
-    [ComImport, TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), Guid("33A8A72E-26BB-4D06-B25A-981695D5BFAE")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("33A8A72E-26BB-4D06-B25A-981695D5BFAE")]
     public class xnProcessesClass : xnProcesses, _xnProcesses
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace WelraVan
     /// <summary>
     /// COM-imported coclass; the Guid must match the registered class ID.
     /// </summary>
-    [Guid("8670AB30-B3C3-42B8-B751-3C537DFEAC5D"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 11), ComImport]
+    [Guid("8670AB30-B3C3-42B8-B751-3C537DFEAC5D"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId), ComImport]
     public class xnRegistryClass : xnRegistry, _xnRegistry
     {
         [DispId(1610809344), MethodImpl(MethodImplOptions.InternalCall)]

@@ -7,7 +7,7 @@ namespace WelraVan
     /// <summary>
     /// COM-imported coclass; the Guid must match the registered class ID.
     /// </summary>
-    [Guid("671346B8-B567-45A6-97EA-7DD4C78BE1A3"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType((short) 11)]
+    [Guid("671346B8-B567-45A6-97EA-7DD4C78BE1A3"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId)]
     public class xnServicesClass : xnServices, _xnServices
     {
         [DispId(1610809344), MethodImpl(MethodImplOptions.InternalCall)]
