@@ -246,13 +246,12 @@ namespace WelraVan {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         /// <summary>
-        /// The GUID bytes are the raw 16-byte form that System.Guid expects. They name the outgoing
-        /// interface looked up on the container. If no connection point is found, the out value
-        /// stays null and the Advise call that follows fails.
+        /// The outgoing interface is looked up on the container by its GUID. If no connection point
+        /// is found, the out value stays null and the Advise call that follows fails.
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            System.Guid tmpGuid = new System.Guid(new byte[] { 186, 185, 122, 220, 241, 245, 131, 73, 175, 102, 206, 250, 125, 77, 9, 36 });
+            System.Guid tmpGuid = typeof(__xnDialogs).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
             this.m_ConnectionPoint = tmp;
             // A new list is made each time the connection point is rebuilt, so sinks from an

@@ -78,9 +78,9 @@ namespace WelraVan {
         
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            // Raw 16-byte form of the GUID of the outgoing interface looked up on the container.
-            // If it is not found, the out value is null and Advise fails.
-            System.Guid tmpGuid = new System.Guid(new byte[] { 133, 25, 163, 84, 97, 208, 121, 67, 147, 249, 1, 172, 125, 117, 210, 125 });
+            // The outgoing interface is looked up on the container. If it is not found, the out
+            // value is null and Advise fails.
+            System.Guid tmpGuid = typeof(__xnTimer).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
             this.m_ConnectionPoint = tmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
