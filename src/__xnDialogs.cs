@@ -250,10 +250,8 @@ namespace WelraVan {
         /// is found, the out value stays null and the Advise call that follows fails.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             System.Guid tmpGuid = typeof(__xnDialogs).GUID;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-            this.m_ConnectionPoint = tmp;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out this.m_ConnectionPoint);
             // A new list is made each time the connection point is rebuilt, so sinks from an
             // earlier connection are never mixed with new ones.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -269,11 +267,9 @@ namespace WelraVan {
                     this.Init();
                 }
                 __xnDialogs_SinkHelper Sink = new __xnDialogs_SinkHelper();
-                int cookie = 0;
                 // Advise is called before the sink is added to the list. If Advise throws, nothing
                 // is recorded and the lock is still released in finally.
-                this.m_ConnectionPoint.Advise(Sink, out cookie);
-                Sink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                 // The delegate is set after Advise, so an event that arrives in between finds a
                 // null field and is dropped.
                 Sink.m_WMCommandDelegate = value;
@@ -332,9 +328,7 @@ namespace WelraVan {
                     this.Init();
                 }
                 __xnDialogs_SinkHelper Sink = new __xnDialogs_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(Sink, out cookie);
-                Sink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                 Sink.m_InitDialogDelegate = value;
                 this.m_aEventSinkHelpers.Add(Sink);
             }
@@ -378,9 +372,7 @@ namespace WelraVan {
                     this.Init();
                 }
                 __xnDialogs_SinkHelper Sink = new __xnDialogs_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(Sink, out cookie);
-                Sink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                 Sink.m_FileChangeDelegate = value;
                 this.m_aEventSinkHelpers.Add(Sink);
             }
@@ -424,9 +416,7 @@ namespace WelraVan {
                     this.Init();
                 }
                 __xnDialogs_SinkHelper Sink = new __xnDialogs_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(Sink, out cookie);
-                Sink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                 Sink.m_FolderChangeDelegate = value;
                 this.m_aEventSinkHelpers.Add(Sink);
             }
@@ -470,9 +460,7 @@ namespace WelraVan {
                     this.Init();
                 }
                 __xnDialogs_SinkHelper Sink = new __xnDialogs_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(Sink, out cookie);
-                Sink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                 Sink.m_DialogOKDelegate = value;
                 this.m_aEventSinkHelpers.Add(Sink);
             }
@@ -516,9 +504,7 @@ namespace WelraVan {
                     this.Init();
                 }
                 __xnDialogs_SinkHelper Sink = new __xnDialogs_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(Sink, out cookie);
-                Sink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                 Sink.m_TypeChangeDelegate = value;
                 this.m_aEventSinkHelpers.Add(Sink);
             }
@@ -562,9 +548,7 @@ namespace WelraVan {
                     this.Init();
                 }
                 __xnDialogs_SinkHelper Sink = new __xnDialogs_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(Sink, out cookie);
-                Sink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                 Sink.m_DialogCloseDelegate = value;
                 this.m_aEventSinkHelpers.Add(Sink);
             }
@@ -605,8 +589,8 @@ namespace WelraVan {
         /// The argument must implement IConnectionPointContainer, or the cast throws here at
         /// construction rather than on the first add.
         /// </summary>
-        public __xnDialogs_EventProvider(object javaReference) {
-            this.m_ConnectionPointContainer = ((IConnectionPointContainer)(javaReference));
+        public __xnDialogs_EventProvider(object eventSource) {
+            this.m_ConnectionPointContainer = ((IConnectionPointContainer)(eventSource));
         }
         
         public void Dispose() {

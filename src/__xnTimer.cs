@@ -77,12 +77,10 @@ namespace WelraVan {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             // The outgoing interface is looked up on the container. If it is not found, the out
             // value is null and Advise fails.
             System.Guid tmpGuid = typeof(__xnTimer).GUID;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-            this.m_ConnectionPoint = tmp;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -93,11 +91,9 @@ namespace WelraVan {
                     this.Init();
                 }
                 __xnTimer_SinkHelper Sink = new __xnTimer_SinkHelper();
-                int cookie = 0;
                 // Advise is called before the sink is recorded. If it throws, the list is
                 // unchanged.
-                this.m_ConnectionPoint.Advise(Sink, out cookie);
-                Sink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                 Sink.m_OnTimerDelegate = value;
                 this.m_aEventSinkHelpers.Add(Sink);
             }
@@ -138,8 +134,8 @@ namespace WelraVan {
             }
         }
         
-        public __xnTimer_EventProvider(object javaReference) {
-            this.m_ConnectionPointContainer = ((IConnectionPointContainer)(javaReference));
+        public __xnTimer_EventProvider(object eventSource) {
+            this.m_ConnectionPointContainer = ((IConnectionPointContainer)(eventSource));
         }
         
         public void Dispose() {
